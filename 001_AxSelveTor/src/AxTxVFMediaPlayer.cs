@@ -12,9 +12,10 @@ namespace AxSelveTor
     public partial class AxTxVFMediaPlayer : AxHost
     {
         /// <summary>
-        /// Interface to the live COM object. This file never assigns it, so every accessor checks
-        /// it for null first. While it is null, reading or writing any property throws
-        /// InvalidActiveXStateException instead of failing with a NullReferenceException.
+        /// Interface to the live COM object, assigned by AttachInterfaces once AxHost has created
+        /// the control. Every accessor checks it for null first. While it is null, reading or
+        /// writing any property throws InvalidActiveXStateException instead of failing with a
+        /// NullReferenceException.
         /// </summary>
         private SelveTor.ITxVFMediaPlayer ocx;
         /// <summary>
@@ -28,8 +29,8 @@ namespace AxSelveTor
         /// </summary>
         private AxHost.ConnectionPointCookie cookie;
         /// <summary>
-        /// The handler fields below hold the subscribers to the control's events. The shown code
-        /// neither adds to nor raises them.
+        /// The handler fields below hold the subscribers to the control's events. The events at the
+        /// end of this file add to them, and the multicaster raises them.
         /// </summary>
         private EventHandler UnnamedEventHandler1;
         private ITxVFMediaPlayerEvents_OnDVDDomainChangedEventHandler OnDvdDomainChangedHandler;
@@ -60,6 +61,29 @@ namespace AxSelveTor
         /// </summary>
         public AxTxVFMediaPlayer() : base("0697f6c8-7427-4691-8ad9-34f657c06af0")
         {
+        }
+
+        /// <summary>
+        /// AxHost calls this once it has created the control; from then on ocx is that control.
+        /// </summary>
+        protected override void AttachInterfaces()
+        {
+            this.ocx = ((SelveTor.ITxVFMediaPlayer)(this.GetOcx()));
+        }
+
+        /// <summary>
+        /// Connects the multicaster to the control's ITxVFMediaPlayerEvents connection point, so
+        /// that the control's events are raised on this wrapper.
+        /// </summary>
+        protected override void CreateSink()
+        {
+            this.eventMulticaster = new AxTxVFMediaPlayerEventMulticaster(this);
+            this.cookie = new AxHost.ConnectionPointCookie(this.ocx, this.eventMulticaster, typeof(SelveTor.ITxVFMediaPlayerEvents));
+        }
+
+        protected override void DetachSink()
+        {
+            this.cookie.Disconnect();
         }
 
         /// <summary>
@@ -838,6 +862,314 @@ namespace AxSelveTor
                     throw new InvalidActiveXStateException("MotionDetection_Matrix_Height", ActiveXInvokeKind.PropertySet);
                 }
                 this.ocx.MotionDetection_Matrix_Height = value;
+            }
+        }
+
+        public event EventHandler OnDvdChapterChanged
+        {
+            add { this.UnnamedEventHandler1 += value; }
+            remove { this.UnnamedEventHandler1 -= value; }
+        }
+
+        internal void RaiseOnDvdChapterChanged()
+        {
+            if ((this.UnnamedEventHandler1 != null))
+            {
+                this.UnnamedEventHandler1(this, EventArgs.Empty);
+            }
+        }
+
+        public event ITxVFMediaPlayerEvents_OnDVDDomainChangedEventHandler OnDvdDomainChanged
+        {
+            add { this.OnDvdDomainChangedHandler += value; }
+            remove { this.OnDvdDomainChangedHandler -= value; }
+        }
+
+        internal void RaiseOnDvdDomainChanged(TxVFDVDDomain domain)
+        {
+            if ((this.OnDvdDomainChangedHandler != null))
+            {
+                this.OnDvdDomainChangedHandler(domain);
+            }
+        }
+
+        public event ITxVFMediaPlayerEvents_OnDVDParentalLevelChangedEventHandler OnDvdParentalLevelChanged
+        {
+            add { this.OnDvdParentalLevelChangedHandler += value; }
+            remove { this.OnDvdParentalLevelChangedHandler -= value; }
+        }
+
+        internal void RaiseOnDvdParentalLevelChanged(ref bool allow)
+        {
+            if ((this.OnDvdParentalLevelChangedHandler != null))
+            {
+                this.OnDvdParentalLevelChangedHandler(ref allow);
+            }
+        }
+
+        public event ITxVFMediaPlayerEvents_OnDVDPlaybackErrorEventHandler OnDvdPlaybackError
+        {
+            add { this.OnDvdPlaybackErrorHandler += value; }
+            remove { this.OnDvdPlaybackErrorHandler -= value; }
+        }
+
+        internal void RaiseOnDvdPlaybackError(int code, string errorText)
+        {
+            if ((this.OnDvdPlaybackErrorHandler != null))
+            {
+                this.OnDvdPlaybackErrorHandler(code, errorText);
+            }
+        }
+
+        public event EventHandler OnDvdTitleChanged
+        {
+            add { this.UnnamedEventHandler2 += value; }
+            remove { this.UnnamedEventHandler2 -= value; }
+        }
+
+        internal void RaiseOnDvdTitleChanged()
+        {
+            if ((this.UnnamedEventHandler2 != null))
+            {
+                this.UnnamedEventHandler2(this, EventArgs.Empty);
+            }
+        }
+
+        public event ITxVFMediaPlayerEvents_OnErrorEventHandler OnError
+        {
+            add { this.OnErrorHandler += value; }
+            remove { this.OnErrorHandler -= value; }
+        }
+
+        internal void RaiseOnError(string errorText)
+        {
+            if ((this.OnErrorHandler != null))
+            {
+                this.OnErrorHandler(errorText);
+            }
+        }
+
+        public new event ITxVFMediaPlayerEvents_OnKeyDownEventHandler OnKeyDown
+        {
+            add { this.OnKeyDownHandler += value; }
+            remove { this.OnKeyDownHandler -= value; }
+        }
+
+        internal void RaiseOnKeyDown(short key, int pressedCount)
+        {
+            if ((this.OnKeyDownHandler != null))
+            {
+                this.OnKeyDownHandler(key, pressedCount);
+            }
+        }
+
+        public new event ITxVFMediaPlayerEvents_OnKeyUpEventHandler OnKeyUp
+        {
+            add { this.OnKeyUpHandler += value; }
+            remove { this.OnKeyUpHandler -= value; }
+        }
+
+        internal void RaiseOnKeyUp(short key, int pressedCount)
+        {
+            if ((this.OnKeyUpHandler != null))
+            {
+                this.OnKeyUpHandler(key, pressedCount);
+            }
+        }
+
+        public event ITxVFMediaPlayerEvents_OnMotionEventHandler OnMotion
+        {
+            add { this.OnMotionHandler += value; }
+            remove { this.OnMotionHandler -= value; }
+        }
+
+        internal void RaiseOnMotion(int level, string matrix)
+        {
+            if ((this.OnMotionHandler != null))
+            {
+                this.OnMotionHandler(level, matrix);
+            }
+        }
+
+        public new event ITxVFMediaPlayerEvents_OnMouseDownEventHandler OnMouseDown
+        {
+            add { this.OnMouseDownHandler += value; }
+            remove { this.OnMouseDownHandler -= value; }
+        }
+
+        internal void RaiseOnMouseDown(TxVFMouseButton button, int x, int y, bool ctrl, bool shift, bool alt, bool mouseLeft, bool mouseRight, bool mouseMiddle)
+        {
+            if ((this.OnMouseDownHandler != null))
+            {
+                this.OnMouseDownHandler(button, x, y, ctrl, shift, alt, mouseLeft, mouseRight, mouseMiddle);
+            }
+        }
+
+        public new event ITxVFMediaPlayerEvents_OnMouseUpEventHandler OnMouseUp
+        {
+            add { this.OnMouseUpHandler += value; }
+            remove { this.OnMouseUpHandler -= value; }
+        }
+
+        internal void RaiseOnMouseUp(TxVFMouseButton button, int x, int y, bool ctrl, bool shift, bool alt, bool mouseLeft, bool mouseRight, bool mouseMiddle)
+        {
+            if ((this.OnMouseUpHandler != null))
+            {
+                this.OnMouseUpHandler(button, x, y, ctrl, shift, alt, mouseLeft, mouseRight, mouseMiddle);
+            }
+        }
+
+        public new event EventHandler OnMouseClick
+        {
+            add { this.UnnamedEventHandler3 += value; }
+            remove { this.UnnamedEventHandler3 -= value; }
+        }
+
+        internal void RaiseOnMouseClick()
+        {
+            if ((this.UnnamedEventHandler3 != null))
+            {
+                this.UnnamedEventHandler3(this, EventArgs.Empty);
+            }
+        }
+
+        public new event EventHandler OnMouseDoubleClick
+        {
+            add { this.UnnamedEventHandler4 += value; }
+            remove { this.UnnamedEventHandler4 -= value; }
+        }
+
+        internal void RaiseOnMouseDoubleClick()
+        {
+            if ((this.UnnamedEventHandler4 != null))
+            {
+                this.UnnamedEventHandler4(this, EventArgs.Empty);
+            }
+        }
+
+        public new event ITxVFMediaPlayerEvents_OnMouseMoveEventHandler OnMouseMove
+        {
+            add { this.OnMouseMoveHandler += value; }
+            remove { this.OnMouseMoveHandler -= value; }
+        }
+
+        internal void RaiseOnMouseMove(int x, int y)
+        {
+            if ((this.OnMouseMoveHandler != null))
+            {
+                this.OnMouseMoveHandler(x, y);
+            }
+        }
+
+        public new event EventHandler OnMouseEnter
+        {
+            add { this.UnnamedEventHandler5 += value; }
+            remove { this.UnnamedEventHandler5 -= value; }
+        }
+
+        internal void RaiseOnMouseEnter()
+        {
+            if ((this.UnnamedEventHandler5 != null))
+            {
+                this.UnnamedEventHandler5(this, EventArgs.Empty);
+            }
+        }
+
+        public new event EventHandler OnMouseLeave
+        {
+            add { this.UnnamedEventHandler6 += value; }
+            remove { this.UnnamedEventHandler6 -= value; }
+        }
+
+        internal void RaiseOnMouseLeave()
+        {
+            if ((this.UnnamedEventHandler6 != null))
+            {
+                this.UnnamedEventHandler6(this, EventArgs.Empty);
+            }
+        }
+
+        public event ITxVFMediaPlayerEvents_OnMouseWheelDownEventHandler OnMouseWheelDown
+        {
+            add { this.OnMouseWheelDownHandler += value; }
+            remove { this.OnMouseWheelDownHandler -= value; }
+        }
+
+        internal void RaiseOnMouseWheelDown(int x, int y, bool ctrl, bool shift, bool alt, bool mouseLeft, bool mouseRight, bool mouseMiddle, bool mouseX1, bool mouseX2, int value)
+        {
+            if ((this.OnMouseWheelDownHandler != null))
+            {
+                this.OnMouseWheelDownHandler(x, y, ctrl, shift, alt, mouseLeft, mouseRight, mouseMiddle, mouseX1, mouseX2, value);
+            }
+        }
+
+        public event ITxVFMediaPlayerEvents_OnMouseWheelUpEventHandler OnMouseWheelUp
+        {
+            add { this.OnMouseWheelUpHandler += value; }
+            remove { this.OnMouseWheelUpHandler -= value; }
+        }
+
+        internal void RaiseOnMouseWheelUp(int x, int y, bool ctrl, bool shift, bool alt, bool mouseLeft, bool mouseRight, bool mouseMiddle, bool mouseX1, bool mouseX2, int value)
+        {
+            if ((this.OnMouseWheelUpHandler != null))
+            {
+                this.OnMouseWheelUpHandler(x, y, ctrl, shift, alt, mouseLeft, mouseRight, mouseMiddle, mouseX1, mouseX2, value);
+            }
+        }
+
+        public event EventHandler OnStart
+        {
+            add { this.UnnamedEventHandler7 += value; }
+            remove { this.UnnamedEventHandler7 -= value; }
+        }
+
+        internal void RaiseOnStart()
+        {
+            if ((this.UnnamedEventHandler7 != null))
+            {
+                this.UnnamedEventHandler7(this, EventArgs.Empty);
+            }
+        }
+
+        public event EventHandler OnStop
+        {
+            add { this.UnnamedEventHandler8 += value; }
+            remove { this.UnnamedEventHandler8 -= value; }
+        }
+
+        internal void RaiseOnStop()
+        {
+            if ((this.UnnamedEventHandler8 != null))
+            {
+                this.UnnamedEventHandler8(this, EventArgs.Empty);
+            }
+        }
+
+        public event ITxVFMediaPlayerEvents_OnVideoFrameHEventHandler OnVideoFrameH
+        {
+            add { this.OnVideoFrameHHandler += value; }
+            remove { this.OnVideoFrameHHandler -= value; }
+        }
+
+        internal void RaiseOnVideoFrameH(uint frame, int startTime, int stopTime)
+        {
+            if ((this.OnVideoFrameHHandler != null))
+            {
+                this.OnVideoFrameHHandler(frame, startTime, stopTime);
+            }
+        }
+
+        public event ITxVFMediaPlayerEvents_OnVideoFrameIEventHandler OnVideoFrameI
+        {
+            add { this.OnVideoFrameIHandler += value; }
+            remove { this.OnVideoFrameIHandler -= value; }
+        }
+
+        internal void RaiseOnVideoFrameI(int frame, int startTime, int stopTime)
+        {
+            if ((this.OnVideoFrameIHandler != null))
+            {
+                this.OnVideoFrameIHandler(frame, startTime, stopTime);
             }
         }
     }
