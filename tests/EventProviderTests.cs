@@ -37,5 +37,19 @@ namespace SelveTor.Tests
 
             Assert.Equal(true, args[0]);
         }
+
+        [Fact]
+        public void MouseDownHandlerReceivesArgumentsInOrder()
+        {
+            StandInPlayerControl control = new StandInPlayerControl();
+            ITxVFMediaPlayerEvents_EventProvider provider = new ITxVFMediaPlayerEvents_EventProvider(control.Control);
+            object[] received = null;
+            provider.OnMouseDown += (button, x, y, ctrl, shift, alt, left, right, middle) =>
+                received = new object[] { button, x, y, ctrl, shift, alt, left, right, middle };
+
+            control.Fire("OnMouseDown", (TxVFMouseButton)2, 5, 6, true, false, true, false, true, false);
+
+            Assert.Equal(new object[] { (TxVFMouseButton)2, 5, 6, true, false, true, false, true, false }, received);
+        }
     }
 }

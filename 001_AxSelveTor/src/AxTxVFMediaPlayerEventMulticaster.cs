@@ -1,11 +1,13 @@
 namespace AxSelveTor
 {
+    using System.Runtime.InteropServices;
     using SelveTor;
 
     /// <summary>
     /// The sink that CreateSink connects to the control: each event the control calls here is
     /// raised on the wrapper it was created with.
     /// </summary>
+    [ClassInterface(ClassInterfaceType.None)]
     public class AxTxVFMediaPlayerEventMulticaster : SelveTor.ITxVFMediaPlayerEvents
     {
         private AxTxVFMediaPlayer parent;

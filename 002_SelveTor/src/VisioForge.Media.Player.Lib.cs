@@ -21,13 +21,17 @@ namespace SelveTor
         
         /// <summary>
         /// Changing any DispId silently disconnects that event, because the control calls by number
-        /// and not by name. The numbers skip some values, so a new member needs its own ID as the
-        /// control defines it.
+        /// and not by name, so a new member needs its own ID as the control defines it.
         /// </summary>
         [DispId(201)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         [PreserveSig()]
         void OnDVDChapterChanged();
+        
+        [DispId(202)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [PreserveSig()]
+        void OnDVDDomainChanged([In] TxVFDVDDomain Domain);
         
         /// <summary>
         /// Allow is passed both in and out. Whatever value the handler leaves in it is marshalled
@@ -67,6 +71,16 @@ namespace SelveTor
         [MethodImpl(MethodImplOptions.InternalCall)]
         [PreserveSig()]
         void OnMotion([In] int Level, [In] [MarshalAs(UnmanagedType.BStr)] string Matrix);
+        
+        [DispId(210)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [PreserveSig()]
+        void OnMouseDown([In] TxVFMouseButton Button, [In] int X, [In] int Y, [In] bool Ctrl, [In] bool Shift, [In] bool Alt, [In] bool MouseLeft, [In] bool MouseRight, [In] bool MouseMiddle);
+        
+        [DispId(211)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [PreserveSig()]
+        void OnMouseUp([In] TxVFMouseButton Button, [In] int X, [In] int Y, [In] bool Ctrl, [In] bool Shift, [In] bool Alt, [In] bool MouseLeft, [In] bool MouseRight, [In] bool MouseMiddle);
         
         [DispId(212)]
         [MethodImpl(MethodImplOptions.InternalCall)]
@@ -147,11 +161,6 @@ namespace SelveTor
             }
         }
         
-        /// <summary>
-        /// This method and the mouse down and up handlers are not members of
-        /// ITxVFMediaPlayerEvents. Because the sink's class interface is None, COM can reach them
-        /// only if another interface declares them.
-        /// </summary>
         public void OnDVDDomainChanged(TxVFDVDDomain domain)
         {
             if ((this.m_OnDVDDomainChangedDelegate != null))
