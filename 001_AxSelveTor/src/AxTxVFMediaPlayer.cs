@@ -32,26 +32,26 @@ namespace AxSelveTor
         /// The handler fields below hold the subscribers to the control's events. The events at the
         /// end of this file add to them, and the multicaster raises them.
         /// </summary>
-        private EventHandler UnnamedEventHandler1;
+        private EventHandler OnDvdChapterChangedHandler;
         private ITxVFMediaPlayerEvents_OnDVDDomainChangedEventHandler OnDvdDomainChangedHandler;
         private ITxVFMediaPlayerEvents_OnDVDParentalLevelChangedEventHandler OnDvdParentalLevelChangedHandler;
         private ITxVFMediaPlayerEvents_OnDVDPlaybackErrorEventHandler OnDvdPlaybackErrorHandler;
-        private EventHandler UnnamedEventHandler2;
+        private EventHandler OnDvdTitleChangedHandler;
         private ITxVFMediaPlayerEvents_OnErrorEventHandler OnErrorHandler;
         private ITxVFMediaPlayerEvents_OnKeyDownEventHandler OnKeyDownHandler;
         private ITxVFMediaPlayerEvents_OnKeyUpEventHandler OnKeyUpHandler;
         private ITxVFMediaPlayerEvents_OnMotionEventHandler OnMotionHandler;
         private ITxVFMediaPlayerEvents_OnMouseDownEventHandler OnMouseDownHandler;
         private ITxVFMediaPlayerEvents_OnMouseUpEventHandler OnMouseUpHandler;
-        private EventHandler UnnamedEventHandler3;
-        private EventHandler UnnamedEventHandler4;
+        private EventHandler OnMouseClickHandler;
+        private EventHandler OnMouseDoubleClickHandler;
         private ITxVFMediaPlayerEvents_OnMouseMoveEventHandler OnMouseMoveHandler;
-        private EventHandler UnnamedEventHandler5;
-        private EventHandler UnnamedEventHandler6;
+        private EventHandler OnMouseEnterHandler;
+        private EventHandler OnMouseLeaveHandler;
         private ITxVFMediaPlayerEvents_OnMouseWheelDownEventHandler OnMouseWheelDownHandler;
         private ITxVFMediaPlayerEvents_OnMouseWheelUpEventHandler OnMouseWheelUpHandler;
-        private EventHandler UnnamedEventHandler7;
-        private EventHandler UnnamedEventHandler8;
+        private EventHandler OnStartHandler;
+        private EventHandler OnStopHandler;
         private ITxVFMediaPlayerEvents_OnVideoFrameHEventHandler OnVideoFrameHHandler;
         private ITxVFMediaPlayerEvents_OnVideoFrameIEventHandler OnVideoFrameIHandler;
 
@@ -867,15 +867,15 @@ namespace AxSelveTor
 
         public event EventHandler OnDvdChapterChanged
         {
-            add { this.UnnamedEventHandler1 += value; }
-            remove { this.UnnamedEventHandler1 -= value; }
+            add { this.OnDvdChapterChangedHandler += value; }
+            remove { this.OnDvdChapterChangedHandler -= value; }
         }
 
         internal void RaiseOnDvdChapterChanged()
         {
-            if ((this.UnnamedEventHandler1 != null))
+            if ((this.OnDvdChapterChangedHandler != null))
             {
-                this.UnnamedEventHandler1(this, EventArgs.Empty);
+                this.OnDvdChapterChangedHandler(this, EventArgs.Empty);
             }
         }
 
@@ -923,15 +923,15 @@ namespace AxSelveTor
 
         public event EventHandler OnDvdTitleChanged
         {
-            add { this.UnnamedEventHandler2 += value; }
-            remove { this.UnnamedEventHandler2 -= value; }
+            add { this.OnDvdTitleChangedHandler += value; }
+            remove { this.OnDvdTitleChangedHandler -= value; }
         }
 
         internal void RaiseOnDvdTitleChanged()
         {
-            if ((this.UnnamedEventHandler2 != null))
+            if ((this.OnDvdTitleChangedHandler != null))
             {
-                this.UnnamedEventHandler2(this, EventArgs.Empty);
+                this.OnDvdTitleChangedHandler(this, EventArgs.Empty);
             }
         }
 
@@ -1021,29 +1021,29 @@ namespace AxSelveTor
 
         public new event EventHandler OnMouseClick
         {
-            add { this.UnnamedEventHandler3 += value; }
-            remove { this.UnnamedEventHandler3 -= value; }
+            add { this.OnMouseClickHandler += value; }
+            remove { this.OnMouseClickHandler -= value; }
         }
 
         internal void RaiseOnMouseClick()
         {
-            if ((this.UnnamedEventHandler3 != null))
+            if ((this.OnMouseClickHandler != null))
             {
-                this.UnnamedEventHandler3(this, EventArgs.Empty);
+                this.OnMouseClickHandler(this, EventArgs.Empty);
             }
         }
 
         public new event EventHandler OnMouseDoubleClick
         {
-            add { this.UnnamedEventHandler4 += value; }
-            remove { this.UnnamedEventHandler4 -= value; }
+            add { this.OnMouseDoubleClickHandler += value; }
+            remove { this.OnMouseDoubleClickHandler -= value; }
         }
 
         internal void RaiseOnMouseDoubleClick()
         {
-            if ((this.UnnamedEventHandler4 != null))
+            if ((this.OnMouseDoubleClickHandler != null))
             {
-                this.UnnamedEventHandler4(this, EventArgs.Empty);
+                this.OnMouseDoubleClickHandler(this, EventArgs.Empty);
             }
         }
 
@@ -1063,29 +1063,29 @@ namespace AxSelveTor
 
         public new event EventHandler OnMouseEnter
         {
-            add { this.UnnamedEventHandler5 += value; }
-            remove { this.UnnamedEventHandler5 -= value; }
+            add { this.OnMouseEnterHandler += value; }
+            remove { this.OnMouseEnterHandler -= value; }
         }
 
         internal void RaiseOnMouseEnter()
         {
-            if ((this.UnnamedEventHandler5 != null))
+            if ((this.OnMouseEnterHandler != null))
             {
-                this.UnnamedEventHandler5(this, EventArgs.Empty);
+                this.OnMouseEnterHandler(this, EventArgs.Empty);
             }
         }
 
         public new event EventHandler OnMouseLeave
         {
-            add { this.UnnamedEventHandler6 += value; }
-            remove { this.UnnamedEventHandler6 -= value; }
+            add { this.OnMouseLeaveHandler += value; }
+            remove { this.OnMouseLeaveHandler -= value; }
         }
 
         internal void RaiseOnMouseLeave()
         {
-            if ((this.UnnamedEventHandler6 != null))
+            if ((this.OnMouseLeaveHandler != null))
             {
-                this.UnnamedEventHandler6(this, EventArgs.Empty);
+                this.OnMouseLeaveHandler(this, EventArgs.Empty);
             }
         }
 
@@ -1119,29 +1119,29 @@ namespace AxSelveTor
 
         public event EventHandler OnStart
         {
-            add { this.UnnamedEventHandler7 += value; }
-            remove { this.UnnamedEventHandler7 -= value; }
+            add { this.OnStartHandler += value; }
+            remove { this.OnStartHandler -= value; }
         }
 
         internal void RaiseOnStart()
         {
-            if ((this.UnnamedEventHandler7 != null))
+            if ((this.OnStartHandler != null))
             {
-                this.UnnamedEventHandler7(this, EventArgs.Empty);
+                this.OnStartHandler(this, EventArgs.Empty);
             }
         }
 
         public event EventHandler OnStop
         {
-            add { this.UnnamedEventHandler8 += value; }
-            remove { this.UnnamedEventHandler8 -= value; }
+            add { this.OnStopHandler += value; }
+            remove { this.OnStopHandler -= value; }
         }
 
         internal void RaiseOnStop()
         {
-            if ((this.UnnamedEventHandler8 != null))
+            if ((this.OnStopHandler != null))
             {
-                this.UnnamedEventHandler8(this, EventArgs.Empty);
+                this.OnStopHandler(this, EventArgs.Empty);
             }
         }
 
