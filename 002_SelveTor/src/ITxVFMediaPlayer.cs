@@ -1,13 +1,12 @@
 namespace SelveTor {
     /// <summary>
-    /// Imports the player control's dual COM interface by its GUID. The flags value 4160 is
-    /// TYPEFLAG_FDUAL (64) plus TYPEFLAG_FDISPATCHABLE (4096), so callers may bind through the
-    /// vtable or through IDispatch by DispId. Calls go through the runtime's COM marshaler, so each
-    /// call crosses into native code and may raise a COMException when the control returns a
-    /// failure HRESULT.
+    /// Imports the player control's dual COM interface by its GUID. The flags FDual and
+    /// FDispatchable let callers bind through the vtable or through IDispatch by DispId. Calls go
+    /// through the runtime's COM marshaler, so each call crosses into native code and may raise a
+    /// COMException when the control returns a failure HRESULT.
     /// </summary>
     [System.Runtime.InteropServices.ComImport]
-    [System.Runtime.InteropServices.TypeLibType((short)4160)]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.Guid("BAAC348B-AD59-4F6D-A305-66F472F11E17")]
     public interface ITxVFMediaPlayer {
         

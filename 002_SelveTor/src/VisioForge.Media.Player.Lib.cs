@@ -9,13 +9,13 @@ namespace SelveTor
     
     /// <summary>
     /// The control raises events through IDispatch, so every method is found by its DispId and
-    /// never by its order in this interface. The value 4096 in TypeLibType marks the interface as
-    /// dispatchable, and the value 2 in InterfaceType makes it dispatch-only.
+    /// never by its order in this interface. FDispatchable marks the interface as dispatchable,
+    /// and InterfaceIsIDispatch makes it dispatch-only.
     /// </summary>
     [ComImport]
-    [TypeLibType(((short)(4096)))]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable)]
     [Guid("8F8AFF29-B702-4DFD-BB72-85257F4BA654")]
-    [InterfaceType(((short)(2)))]
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface ITxVFMediaPlayerEvents
     {
         
